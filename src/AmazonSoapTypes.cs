@@ -1228,4 +1228,604 @@ namespace Amazon {
 			set { sellerProfileDetailsField = value; }
 		}
 	}
+
+	[Serializable]
+	[GeneratedCode ("wsdl", "0.0.0.0")]
+	[DebuggerStepThrough]
+	[DesignerCategory ("code")]
+	[SoapType (Namespace = "http://soap.amazon.com")]
+	public class TextStreamRequest {
+		string textStreamField;
+		string pageField;
+		string modeField;
+		string tagField;
+		string typeField;
+		string devtagField;
+		string sortField;
+		string localeField;
+		string priceField;
+
+		public TextStreamRequest ()
+		{
+		}
+
+		public string textStream {
+			get { return textStreamField; }
+			set { textStreamField = value; }
+		}
+
+		public string page {
+			get { return pageField; }
+			set { pageField = value; }
+		}
+
+		public string mode {
+			get { return modeField; }
+			set { modeField = value; }
+		}
+
+		public string tag {
+			get { return tagField; }
+			set { tagField = value; }
+		}
+
+		public string type {
+			get { return typeField; }
+			set { typeField = value; }
+		}
+
+		public string devtag {
+			get { return devtagField; }
+			set { devtagField = value; }
+		}
+
+		public string sort {
+			get { return sortField; }
+			set { sortField = value; }
+		}
+
+		public string locale {
+			get { return localeField; }
+			set { localeField = value; }
+		}
+
+		public string price {
+			get { return priceField; }
+			set { priceField = value; }
+		}
+	}
+
+	[Serializable]
+	[GeneratedCode ("wsdl", "0.0.0.0")]
+	[DebuggerStepThrough]
+	[DesignerCategory ("code")]
+	[SoapType (Namespace = "http://soap.amazon.com")]
+	public class PowerRequest {
+		string powerField;
+		string pageField;
+		string modeField;
+		string tagField;
+		string typeField;
+		string devtagField;
+		string sortField;
+		string localeField;
+
+		public PowerRequest ()
+		{
+		}
+
+		public string power {
+			get { return powerField; }
+			set { powerField = value; }
+		}
+
+		public string page {
+			get { return pageField; }
+			set { pageField = value; }
+		}
+
+		public string mode {
+			get { return modeField; }
+			set { modeField = value; }
+		}
+
+		public string tag {
+			get { return tagField; }
+			set { tagField = value; }
+		}
+
+		public string type {
+			get { return typeField; }
+			set { typeField = value; }
+		}
+
+		public string devtag {
+			get { return devtagField; }
+			set { devtagField = value; }
+		}
+
+		public string sort {
+			get { return sortField; }
+			set { sortField = value; }
+		}
+
+		public string locale {
+			get { return localeField; }
+			set { localeField = value; }
+		}
+	}
+
+	[Serializable]
+	[GeneratedCode ("wsdl", "0.0.0.0")]
+	[DebuggerStepThrough]
+	[DesignerCategory ("code")]
+	[SoapType (Namespace = "http://soap.amazon.com")]
+	public class BrowseNodeRequest {
+		string browse_nodeField;
+		string pageField;
+		string modeField;
+		string tagField;
+		string typeField;
+		string devtagField;
+		string sortField;
+		string localeField;
+		string keywordsField;
+		string priceField;
+
+		public BrowseNodeRequest ()
+		{
+		}
+
+		public string browse_node {
+			get { return browse_nodeField; }
+			set { browse_nodeField = value; }
+		}
+
+		public string page {
+			get { return pageField; }
+			set { pageField = value; }
+		}
+
+		public string mode {
+			get { return modeField; }
+			set { modeField = value; }
+		}
+
+		public string tag {
+			get { return tagField; }
+			set { tagField = value; }
+		}
+
+		public string type {
+			get { return typeField; }
+			set { typeField = value; }
+		}
+
+		public string devtag {
+			get { return devtagField; }
+			set { devtagField = value; }
+		}
+
+		public string sort {
+			get { return sortField; }
+			set { sortField = value; }
+		}
+
+		public string locale {
+			get { return localeField; }
+			set { localeField = value; }
+		}
+
+		public string keywords {
+			get { return keywordsField; }
+			set { keywordsField = value; }
+		}
+
+		public string price {
+			get { return priceField; }
+			set { priceField = value; }
+		}
+	}
+
+	[Serializable]
+	[GeneratedCode ("wsdl", "0.0.0.0")]
+	[DebuggerStepThrough]
+	[DesignerCategory ("code")]
+	[SoapType (Namespace = "http://soap.amazon.com")]
+	public class AsinRequest {
+		string asinField;
+		string tagField;
+		string typeField;
+		string devtagField;
+		string offerField;
+		string offerpageField;
+		string localeField;
+		string modeField;
+
+		public AsinRequest ()
+		{
+		}
+
+		public string asin {
+			get { return asinField; }
+			set { asinField = value; }
+		}
+
+		public string tag {
+			get { return tagField; }
+			set { tagField = value; }
+		}
+
+		public string type {
+			get { return typeField; }
+			set { typeField = value; }
+		}
+
+		public string devtag {
+			get { return devtagField; }
+			set { devtagField = value; }
+		}
+
+		public string offer {
+			get { return offerField; }
+			set { offerField = value; }
+		}
+
+		public string offerpage {
+			get { return offerpageField; }
+			set { offerpageField = value; }
+		}
+
+		public string locale {
+			get { return localeField; }
+			set { localeField = value; }
+		}
+
+		public string mode {
+			get { return modeField; }
+			set { modeField = value; }
+		}
+	}
+
+	[Serializable]
+	[GeneratedCode ("wsdl", "0.0.0.0")]
+	[DebuggerStepThrough]
+	[DesignerCategory ("code")]
+	[SoapType (Namespace = "http://soap.amazon.com")]
+	public class BlendedRequest {
+		string blendedField;
+		string tagField;
+		string typeField;
+		string devtagField;
+		string localeField;
+
+		public BlendedRequest ()
+		{
+		}
+
+		public string blended {
+			get { return blendedField; }
+			set { blendedField = value; }
+		}
+
+		public string tag {
+			get { return tagField; }
+			set { tagField = value; }
+		}
+
+		public string type {
+			get { return typeField; }
+			set { typeField = value; }
+		}
+
+		public string devtag {
+			get { return devtagField; }
+			set { devtagField = value; }
+		}
+
+		public string locale {
+			get { return localeField; }
+			set { localeField = value; }
+		}
+	}
+
+	[Serializable]
+	[GeneratedCode ("wsdl", "0.0.0.0")]
+	[DebuggerStepThrough]
+	[DesignerCategory ("code")]
+	[SoapType (Namespace = "http://soap.amazon.com")]
+	public class ThirdPartyProductInfo {
+		ThirdPartyProductDetails [] thirdPartyProductDetailsField;
+
+		public ThirdPartyProductInfo ()
+		{
+		}
+
+		public ThirdPartyProductDetails [] ThirdPartyProductDetails {
+			get { return thirdPartyProductDetailsField; }
+			set { thirdPartyProductDetailsField = value; }
+		}
+	}
+
+	[Serializable]
+	[GeneratedCode ("wsdl", "0.0.0.0")]
+	[DebuggerStepThrough]
+	[DesignerCategory ("code")]
+	[SoapType (Namespace = "http://soap.amazon.com")]
+	public class ThirdPartyProductDetails {
+		string offeringTypeField;
+		string sellerIdField;
+		string sellerNicknameField;
+		string exchangeIdField;
+		string offeringPriceField;
+		string conditionField;
+		string conditionTypeField;
+		string exchangeAvailabilityField;
+		string sellerCountryField;
+		string sellerStateField;
+		string shipCommentsField;
+		string sellerRatingField;
+
+		public ThirdPartyProductDetails ()
+		{
+		}
+
+		public string OfferingType {
+			get { return offeringTypeField; }
+			set { offeringTypeField = value; }
+		}
+
+		public string SellerId {
+			get { return sellerIdField; }
+			set { sellerIdField = value; }
+		}
+
+		public string SellerNickname {
+			get { return sellerNicknameField; }
+			set { sellerNicknameField = value; }
+		}
+
+		public string ExchangeId {
+			get { return exchangeIdField; }
+			set { exchangeIdField = value; }
+		}
+
+		public string OfferingPrice {
+			get { return offeringPriceField; }
+			set { offeringPriceField = value; }
+		}
+
+		public string Condition {
+			get { return conditionField; }
+			set { conditionField = value; }
+		}
+
+		public string ConditionType {
+			get { return conditionTypeField; }
+			set { conditionTypeField = value; }
+		}
+
+		public string ExchangeAvailability {
+			get { return exchangeAvailabilityField; }
+			set { exchangeAvailabilityField = value; }
+		}
+
+		public string SellerCountry {
+			get { return sellerCountryField; }
+			set { sellerCountryField = value; }
+		}
+
+		public string SellerState {
+			get { return sellerStateField; }
+			set { sellerStateField = value; }
+		}
+
+		public string ShipComments {
+			get { return shipCommentsField; }
+			set { shipCommentsField = value; }
+		}
+
+		public string SellerRating {
+			get { return sellerRatingField; }
+			set { sellerRatingField = value; }
+		}
+	}
+
+	[Serializable]
+	[GeneratedCode ("wsdl", "0.0.0.0")]
+	[DebuggerStepThrough]
+	[DesignerCategory ("code")]
+	[SoapType (Namespace = "http://soap.amazon.com")]
+	public class BrowseNode {
+		string browseIdField;
+		string browseNameField;
+
+		public BrowseNode ()
+		{
+		}
+
+		public string BrowseId {
+			get { return browseIdField; }
+			set { browseIdField = value; }
+		}
+
+		public string BrowseName {
+			get { return browseNameField; }
+			set { browseNameField = value; }
+		}
+	}
+
+	[Serializable]
+	[GeneratedCode ("wsdl", "0.0.0.0")]
+	[DebuggerStepThrough]
+	[DesignerCategory ("code")]
+	[SoapType (Namespace = "http://soap.amazon.com")]
+	public class Track {
+		string trackNameField;
+		string byArtistField;
+
+		public Track ()
+		{
+		}
+
+		public string TrackName {
+			get { return trackNameField; }
+			set { trackNameField = value; }
+		}
+
+		public string ByArtist {
+			get { return byArtistField; }
+			set { byArtistField = value; }
+		}
+	}
+
+	[Serializable]
+	[GeneratedCode ("wsdl", "0.0.0.0")]
+	[DebuggerStepThrough]
+	[DesignerCategory ("code")]
+	[SoapType (Namespace = "http://soap.amazon.com")]
+	public class Reviews {
+		string avgCustomerRatingField;
+		string totalCustomerReviewsField;
+		CustomerReview [] customerReviewsField;
+
+		public Reviews ()
+		{
+		}
+
+		public string AvgCustomerRating {
+			get { return avgCustomerRatingField; }
+			set { avgCustomerRatingField = value; }
+		}
+
+		public string TotalCustomerReviews {
+			get { return totalCustomerReviewsField; }
+			set { totalCustomerReviewsField = value; }
+		}
+
+		public CustomerReview [] CustomerReviews {
+			get { return customerReviewsField; }
+			set { customerReviewsField = value; }
+		}
+	}
+
+	[Serializable]
+	[GeneratedCode ("wsdl", "0.0.0.0")]
+	[DebuggerStepThrough]
+	[DesignerCategory ("code")]
+	[SoapType (Namespace = "http://soap.amazon.com")]
+	public class CustomerReview {
+		string ratingField;
+		string dateField;
+		string summaryField;
+		string commentField;
+
+		public CustomerReview ()
+		{
+		}
+
+		public string Rating {
+			get { return ratingField; }
+			set { ratingField = value; }
+		}
+
+		public string Date {
+			get { return dateField; }
+			set { dateField = value; }
+		}
+
+		public string Summary {
+			get { return summaryField; }
+			set { summaryField = value; }
+		}
+
+		public string Comment {
+			get { return commentField; }
+			set { commentField = value; }
+		}
+	}
+
+	[Serializable]
+	[GeneratedCode ("wsdl", "0.0.0.0")]
+	[DebuggerStepThrough]
+	[DesignerCategory ("code")]
+	[SoapType (Namespace = "http://soap.amazon.com")]
+	public class FeaturedProduct {
+		string asinField;
+		string commentField;
+
+		public FeaturedProduct ()
+		{
+		}
+
+		public string Asin {
+			get { return asinField; }
+			set { asinField = value; }
+		}
+
+		public string Comment {
+			get { return commentField; }
+			set { commentField = value; }
+		}
+	}
+
+	[Serializable]
+	[GeneratedCode ("wsdl", "0.0.0.0")]
+	[DebuggerStepThrough]
+	[DesignerCategory ("code")]
+	[SoapType (Namespace = "http://soap.amazon.com")]
+	public class Variation {
+		string asinField;
+		string clothingSizeField;
+		string clothingColorField;
+		string priceField;
+		string salePriceField;
+		string availabilityField;
+		string multiMerchantField;
+		string merchantSkuField;
+
+		public Variation ()
+		{
+		}
+
+		public string Asin {
+			get { return asinField; }
+			set { asinField = value; }
+		}
+
+		public string ClothingSize {
+			get { return clothingSizeField; }
+			set { clothingSizeField = value; }
+		}
+
+		public string ClothingColor {
+			get { return clothingColorField; }
+			set { clothingColorField = value; }
+		}
+
+		public string Price {
+			get { return priceField; }
+			set { priceField = value; }
+		}
+
+		public string SalePrice {
+			get { return salePriceField; }
+			set { salePriceField = value; }
+		}
+
+		public string Availability {
+			get { return availabilityField; }
+			set { availabilityField = value; }
+		}
+
+		public string MultiMerchant {
+			get { return multiMerchantField; }
+			set { multiMerchantField = value; }
+		}
+
+		public string MerchantSku {
+			get { return merchantSkuField; }
+			set { merchantSkuField = value; }
+		}
+	}
 }
