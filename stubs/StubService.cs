@@ -1,0 +1,239 @@
+// Stand-in for Amazon's soap3 service (see AmazonStub.cs): the 26 operations, each a method named and
+// typed as AmazonSearchService's own, computed from catalogue.xml and the carts kept in memory.
+// An exception here reaches the client as a SOAP fault with its message.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Xml.Serialization;
+
+namespace Amazon.Stub {
+	public class Catalogue {
+		[XmlElement ("Mode")] public ProductMode [] Modes;
+		[XmlElement ("ListMania")] public ProductList [] ListMania;
+		[XmlElement ("Wishlist")] public ProductList [] Wishlists;
+		[XmlElement ("Listing")] public ListingProductDetails [] Listings;
+		[XmlElement ("Seller")] public Seller [] Sellers;
+		[XmlElement ("Order")] public ShortSummary [] Orders;
+	}
+
+	public class ProductMode {
+		[XmlAttribute] public string Name;
+		[XmlElement ("Product")] public Details [] Products;
+	}
+
+	public class ProductList {
+		[XmlAttribute] public string Id;
+		[XmlAttribute] public string Name;
+		[XmlElement ("Asin")] public string [] Asins;
+	}
+
+	public class Seller {
+		[XmlAttribute] public string Id;
+		public SellerProfileDetails Profile;
+	}
+
+	public class StubService {
+		const string NoMatches = "There are no exact matches for the search.";
+		static readonly CultureInfo Invariant = CultureInfo.InvariantCulture;
+		readonly Catalogue catalogue;
+		readonly string url;
+		readonly Dictionary<string, ShoppingCart> carts = new Dictionary<string, ShoppingCart> ();
+		readonly HMACSHA1 hmac = new HMACSHA1 ();
+		int lastId;
+
+		public StubService (string path, string url)
+		{
+			using (Stream file = File.OpenRead (path))
+				catalogue = (Catalogue) new XmlSerializer (typeof (Catalogue)).Deserialize (file);
+			this.url = url;
+		}
+
+		public ProductInfo KeywordSearchRequest (KeywordRequest r)
+		{
+			return Search (r.mode, r.page, d => HasWords (d, r.keyword));
+		}
+
+		public ProductInfo TextStreamSearchRequest (TextStreamRequest r)
+		{
+			return Search (r.mode, r.page, d => Words (r.textStream).Intersect (Text (d)).Any ());
+		}
+
+		public ProductInfo PowerSearchRequest (PowerRequest r)
+		{
+			string [] clauses = Regex.Split (r.power, @"\s+and\s+", RegexOptions.IgnoreCase);
+			return Search (r.mode, r.page, d => clauses.All (c => PowerClause (d, c)));
+		}
+
+		public ProductInfo BrowseNodeSearchRequest (BrowseNodeRequest r)
+		{
+			return Search (r.mode, r.page, d => d.BrowseList != null && d.BrowseList.Any (n => n.BrowseId == r.browse_node) && HasWords (d, r.keywords));
+		}
+
+		public ProductInfo AsinSearchRequest (AsinRequest r)
+		{
+			string [] asins = Words (r.asin);
+			return Search (r.mode, null, d => asins.Contains (d.Asin.ToLowerInvariant ()));
+		}
+
+		public ProductLine [] BlendedSearchRequest (BlendedRequest r)
+		{
+			List<ProductLine> lines = new List<ProductLine> ();
+			foreach (ProductMode mode in catalogue.Modes) {
+				Details [] found = Match (mode.Name, d => HasWords (d, r.blended));
+				if (found.Length > 0)
+					lines.Add (new ProductLine { Mode = mode.Name, RelevanceRank = (lines.Count + 1).ToString (), ProductInfo = Page (found, null) });
+			}
+			if (lines.Count == 0)
+				throw new Exception (NoMatches);
+			return lines.ToArray ();
+		}
+
+		public ProductInfo UpcSearchRequest (UpcRequest r)
+		{
+			return Search (r.mode, null, d => Same (d.Upc, r.upc));
+		}
+
+		public ProductInfo SkuSearchRequest (SkuRequest r)
+		{
+			return Search (r.mode, null, d => Same (d.MerchantSku, r.sku) && (r.merchant_id == null || Same (d.MerchantId, r.merchant_id)));
+		}
+
+		public ProductInfo AuthorSearchRequest (AuthorRequest r)
+		{
+			return Search (r.mode, r.page, d => Any (d.Authors, r.author) && HasWords (d, r.keywords));
+		}
+
+		public ProductInfo ArtistSearchRequest (ArtistRequest r)
+		{
+			return Search (r.mode, r.page, d => Any (d.Artists, r.artist) && HasWords (d, r.keywords));
+		}
+
+		public ProductInfo ActorSearchRequest (ActorRequest r)
+		{
+			return Search (r.mode, r.page, d => Any (d.Starring, r.actor) && HasWords (d, r.keywords));
+		}
+
+		public ProductInfo ManufacturerSearchRequest (ManufacturerRequest r)
+		{
+			return Search (r.mode, r.page, d => Contains (d.Manufacturer, r.manufacturer) && HasWords (d, r.keywords));
+		}
+
+		public ProductInfo DirectorSearchRequest (DirectorRequest r)
+		{
+			return Search (r.mode, r.page, d => Any (d.Directors, r.director) && HasWords (d, r.keywords));
+		}
+
+		public ProductInfo ListManiaSearchRequest (ListManiaRequest r)
+		{
+			return ListSearch (catalogue.ListMania, r.lm_id, r.page);
+		}
+
+		public ProductInfo WishlistSearchRequest (WishlistRequest r)
+		{
+			return ListSearch (catalogue.Wishlists, r.wishlist_id, r.page);
+		}
+
+		public ProductInfo SimilaritySearchRequest (SimilarityRequest r)
+		{
+			string [] similar = Find (r.asin).SimilarProducts ?? new string [0];
+			return Search (null, null, d => similar.Contains (d.Asin));
+		}
+
+		ProductInfo ListSearch (ProductList [] lists, string id, string page)
+		{
+			ProductList list = lists.FirstOrDefault (l => l.Id == id);
+			if (list == null)
+				throw new Exception ("There is no list " + id + ".");
+			ProductInfo info = Search (null, page, d => list.Asins.Contains (d.Asin));
+			info.ListName = list.Name;
+			return info;
+		}
+
+		ProductInfo Search (string mode, string page, Func<Details, bool> match)
+		{
+			Details [] found = Match (mode, match);
+			if (found.Length == 0)
+				throw new Exception (NoMatches);
+			return Page (found, page);
+		}
+
+		Details [] Match (string mode, Func<Details, bool> match)
+		{
+			return catalogue.Modes.Where (m => mode == null || Same (m.Name, mode)).SelectMany (m => m.Products).Where (match).ToArray ();
+		}
+
+		// Ten products a page, pages counted from 1.
+		static ProductInfo Page (Details [] found, string page)
+		{
+			int number = page == null ? 1 : int.Parse (page);
+			ProductInfo info = new ProductInfo ();
+			info.TotalResults = found.Length.ToString ();
+			info.TotalPages = ((found.Length + 9) / 10).ToString ();
+			info.Details = found.Skip ((number - 1) * 10).Take (10).ToArray ();
+			return info;
+		}
+
+		static bool PowerClause (Details d, string clause)
+		{
+			int colon = clause.IndexOf (':');
+			if (colon < 0)
+				throw new Exception ("A power search clause is name: value, not " + clause + ".");
+			string value = clause.Substring (colon + 1).Trim ();
+			switch (clause.Substring (0, colon).Trim ().ToLowerInvariant ()) {
+			case "keywords": return HasWords (d, value);
+			case "title": return Contains (d.ProductName, value);
+			case "author": return Any (d.Authors, value);
+			case "artist": return Any (d.Artists, value);
+			case "publisher": return Contains (d.Publisher, value);
+			}
+			throw new Exception ("Unknown power search field in " + clause + ".");
+		}
+
+		// The words of a product's name, people, manufacturer and key phrases.
+		static string [] Text (Details d)
+		{
+			IEnumerable<string> names = new string [] { d.ProductName, d.Manufacturer }.Concat (d.Artists ?? new string [0])
+				.Concat (d.Authors ?? new string [0]).Concat (d.Starring ?? new string [0]).Concat (d.Directors ?? new string [0])
+				.Concat ((d.KeyPhrases ?? new KeyPhrase [0]).Select (k => k.KeyPhrase1));
+			return Words (string.Join (" ", names));
+		}
+
+		static string [] Words (string text)
+		{
+			return Regex.Split ((text ?? "").ToLowerInvariant (), @"\W+").Where (w => w.Length > 0).ToArray ();
+		}
+
+		static bool HasWords (Details d, string words)
+		{
+			return !Words (words).Except (Text (d)).Any ();
+		}
+
+		static bool Any (string [] values, string name)
+		{
+			return values != null && values.Any (v => Contains (v, name));
+		}
+
+		static bool Contains (string value, string part)
+		{
+			return value != null && part != null && value.ToLowerInvariant ().Contains (part.ToLowerInvariant ());
+		}
+
+		static bool Same (string a, string b)
+		{
+			return string.Equals (a, b, StringComparison.OrdinalIgnoreCase);
+		}
+
+		Details Find (string asin)
+		{
+			Details found = Match (null, d => Same (d.Asin, asin)).FirstOrDefault ();
+			if (found == null)
+				throw new Exception ("There is no product with ASIN " + asin + ".");
+			return found;
+		}
+	}
+}
