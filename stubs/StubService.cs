@@ -144,6 +144,177 @@ namespace Amazon.Stub {
 			return Search (null, null, d => similar.Contains (d.Asin));
 		}
 
+		public ListingProductDetails ExchangeSearchRequest (ExchangeRequest r)
+		{
+			ListingProductDetails listing = catalogue.Listings.FirstOrDefault (l => Same (l.ExchangeId, r.exchange_id));
+			if (listing == null)
+				throw new Exception ("There is no listing " + r.exchange_id + ".");
+			return listing;
+		}
+
+		public MarketplaceSearch MarketplaceSearchRequest (MarketplaceRequest r)
+		{
+			ListingProductDetails [] open = FindListings (catalogue.Listings, "open", r.keyword);
+			MarketplaceSearchDetails details = new MarketplaceSearchDetails ();
+			details.NumberOfOpenListings = open.Length.ToString ();
+			details.ListingProductInfo = new ListingProductInfo { ListingProductDetails = open };
+			return new MarketplaceSearch { MarketplaceSearchDetails = new MarketplaceSearchDetails [] { details } };
+		}
+
+		public SellerProfile SellerProfileSearchRequest (SellerProfileRequest r)
+		{
+			SellerProfileDetails profile = FindSeller (r.seller_id).Profile;
+			Feedback [] feedback = profile.SellerFeedback.Feedback;
+			profile.NumberOfFeedback = feedback.Length.ToString ();
+			profile.OverallFeedbackRating = feedback.Average (f => double.Parse (f.FeedbackRating, Invariant)).ToString ("0.0", Invariant);
+			return new SellerProfile { SellerProfileDetails = new SellerProfileDetails [] { profile } };
+		}
+
+		public SellerSearch SellerSearchRequest (SellerRequest r)
+		{
+			SellerProfileDetails profile = FindSeller (r.seller_id).Profile;
+			ListingProductDetails [] own = catalogue.Listings.Where (l => Same (l.ExchangeSellerId, r.seller_id)).ToArray ();
+			SellerSearchDetails details = new SellerSearchDetails ();
+			details.SellerNickname = profile.SellerNickname;
+			details.StoreId = profile.StoreId;
+			details.StoreName = profile.StoreName;
+			details.NumberOfOpenListings = own.Count (l => Same (l.ExchangeStatus, "open")).ToString ();
+			details.ListingProductInfo = new ListingProductInfo { ListingProductDetails = FindListings (own, r.offerstatus, r.keyword) };
+			return new SellerSearch { SellerSearchDetails = new SellerSearchDetails [] { details } };
+		}
+
+		// The listings of that status (any, where none is given) whose title or description hold every word.
+		static ListingProductDetails [] FindListings (IEnumerable<ListingProductDetails> listings, string status, string keyword)
+		{
+			ListingProductDetails [] found = listings.Where (l => (status == null || Same (l.ExchangeStatus, status))
+				&& !Words (keyword).Except (Words (l.ExchangeTitle + " " + l.ExchangeDescription)).Any ()).ToArray ();
+			if (found.Length == 0)
+				throw new Exception (NoMatches);
+			return found;
+		}
+
+		Seller FindSeller (string id)
+		{
+			Seller seller = catalogue.Sellers.FirstOrDefault (s => Same (s.Id, id));
+			if (seller == null)
+				throw new Exception ("There is no seller " + id + ".");
+			return seller;
+		}
+
+		public ShoppingCart AddShoppingCartItemsRequest (AddShoppingCartItemsRequest r)
+		{
+			Item [] added = r.Items.Select (a => NewItem (Find (a.Asin), a.Quantity)).ToArray ();
+			ShoppingCart cart = r.CartId == null ? NewCart () : FindCart (r.CartId, r.HMAC);
+			cart.Items = cart.Items.Concat (added).ToArray ();
+			return Answer (cart, r.sims);
+		}
+
+		public ShoppingCart RemoveShoppingCartItemsRequest (RemoveShoppingCartItemsRequest r)
+		{
+			ShoppingCart cart = FindCart (r.CartId, r.HMAC);
+			foreach (string id in r.Items)
+				FindItem (cart, id);
+			cart.Items = cart.Items.Where (i => !r.Items.Contains (i.ItemId)).ToArray ();
+			return Answer (cart, r.sims);
+		}
+
+		public ShoppingCart ModifyShoppingCartItemsRequest (ModifyShoppingCartItemsRequest r)
+		{
+			ShoppingCart cart = FindCart (r.CartId, r.HMAC);
+			foreach (ItemQuantity change in r.Items)
+				FindItem (cart, change.ItemId).Quantity = change.Quantity;
+			cart.Items = cart.Items.Where (i => int.Parse (i.Quantity) > 0).ToArray ();
+			return Answer (cart, r.sims);
+		}
+
+		public ShoppingCart ClearShoppingCartRequest (ClearShoppingCartRequest r)
+		{
+			ShoppingCart cart = FindCart (r.CartId, r.HMAC);
+			cart.Items = new Item [0];
+			return Answer (cart, null);
+		}
+
+		public ShoppingCart GetShoppingCartRequest (GetShoppingCartRequest r)
+		{
+			return Answer (FindCart (r.CartId, r.HMAC), r.sims);
+		}
+
+		Item NewItem (Details product, string quantity)
+		{
+			Item item = new Item ();
+			item.ItemId = (++lastId).ToString ();
+			item.ProductName = product.ProductName;
+			item.Catalog = product.Catalog;
+			item.Asin = product.Asin;
+			item.Quantity = quantity ?? "1";
+			item.ListPrice = product.ListPrice;
+			item.OurPrice = product.OurPrice;
+			return item;
+		}
+
+		ShoppingCart NewCart ()
+		{
+			ShoppingCart cart = new ShoppingCart ();
+			cart.CartId = (++lastId).ToString ();
+			cart.HMAC = Convert.ToBase64String (hmac.ComputeHash (Encoding.UTF8.GetBytes (cart.CartId)));
+			cart.PurchaseUrl = url + "purchase?CartId=" + cart.CartId + "&HMAC=" + Uri.EscapeDataString (cart.HMAC);
+			cart.Items = new Item [0];
+			carts [cart.CartId] = cart;
+			return cart;
+		}
+
+		ShoppingCart FindCart (string id, string givenHmac)
+		{
+			ShoppingCart cart;
+			if (id == null || !carts.TryGetValue (id, out cart))
+				throw new Exception ("There is no shopping cart " + id + ".");
+			if (givenHmac != cart.HMAC)
+				throw new Exception ("The HMAC does not match shopping cart " + id + ".");
+			return cart;
+		}
+
+		static Item FindItem (ShoppingCart cart, string id)
+		{
+			Item item = cart.Items.FirstOrDefault (i => i.ItemId == id);
+			if (item == null)
+				throw new Exception ("There is no item " + id + " in shopping cart " + cart.CartId + ".");
+			return item;
+		}
+
+		// sims = 1 asks for the products similar to the cart's items.
+		ShoppingCart Answer (ShoppingCart cart, string sims)
+		{
+			cart.SimilarProducts = sims != "1" ? null : cart.Items.SelectMany (i => Find (i.Asin).SimilarProducts ?? new string [0]).Distinct ().ToArray ();
+			return cart;
+		}
+
+		public GetTransactionDetailsResponse GetTransactionDetailsRequest (GetTransactionDetailsRequest r)
+		{
+			return new GetTransactionDetailsResponse { ShortSummaries = r.OrderIds.Select (Summary).ToArray () };
+		}
+
+		// An order with each item's total, the subtotal of them, and the total with shipping.
+		ShortSummary Summary (string id)
+		{
+			ShortSummary order = catalogue.Orders.FirstOrDefault (o => o.OrderId == id);
+			if (order == null)
+				return new ShortSummary { OrderId = id, ErrorCode = "InvalidOrderId", ErrorString = "There is no order " + id + "." };
+			decimal subtotal = 0;
+			foreach (OrderItem item in order.OrderItems) {
+				decimal total = decimal.Parse (item.UnitPrice.Amount, Invariant) * int.Parse (item.Quantity);
+				item.TotalPrice = Money (total, item.UnitPrice.CurrencyCode);
+				subtotal += total;
+			}
+			order.Subtotal = Money (subtotal, order.Shipping.CurrencyCode);
+			order.Total = Money (subtotal + decimal.Parse (order.Shipping.Amount, Invariant), order.Shipping.CurrencyCode);
+			return order;
+		}
+
+		static Price Money (decimal amount, string currency)
+		{
+			return new Price { Amount = amount.ToString ("0.00", Invariant), CurrencyCode = currency };
+		}
+
 		ProductInfo ListSearch (ProductList [] lists, string id, string page)
 		{
 			ProductList list = lists.FirstOrDefault (l => l.Id == id);

@@ -245,4 +245,155 @@ public class AmazonSearchServiceTests {
 		request.asin = "B00000JZ01";
 		Assert.AreEqual ("Sketches of Spain|A Love Supreme", Names (Service ().SimilaritySearchRequest (request)));
 	}
+
+	[Test]
+	public void ExchangeSearchGivesTheListing ()
+	{
+		ExchangeRequest request = new ExchangeRequest ();
+		request.exchange_id = "Y01Y3141592Y0004";
+		ListingProductDetails listing = Service ().ExchangeSearchRequest (request);
+		Assert.AreEqual ("The Matrix (widescreen edition)", listing.ExchangeTitle);
+		Assert.AreEqual ("reelmovies", listing.ExchangeSellerNickname);
+		request.exchange_id = "Y01Y0000000Y0000";
+		Assert.Throws<SoapException> (delegate { Service ().ExchangeSearchRequest (request); });
+	}
+
+	static string Titles (ListingProductInfo info)
+	{
+		return string.Join ("|", info.ListingProductDetails.Select (l => l.ExchangeTitle));
+	}
+
+	[Test]
+	public void MarketplaceSearchGivesOpenListingsOnly ()
+	{
+		MarketplaceRequest request = new MarketplaceRequest ();
+		request.keyword = "edition";
+		MarketplaceSearchDetails details = Service ().MarketplaceSearchRequest (request).MarketplaceSearchDetails [0];
+		Assert.AreEqual ("3", details.NumberOfOpenListings);
+		Assert.AreEqual ("Kind of Blue (Legacy Edition)|A Love Supreme (Deluxe Edition)|The Matrix (widescreen edition)", Titles (details.ListingProductInfo));
+	}
+
+	[Test]
+	public void SellerProfileSearchCountsAndAveragesFeedback ()
+	{
+		SellerProfileRequest request = new SellerProfileRequest ();
+		request.seller_id = "A2JAZZSHOP0001";
+		SellerProfileDetails profile = Service ().SellerProfileSearchRequest (request).SellerProfileDetails [0];
+		Assert.AreEqual ("jazzshop The Jazz Shop 3 4.7", profile.SellerNickname + " " + profile.StoreName + " " + profile.NumberOfFeedback + " " + profile.OverallFeedbackRating);
+		Assert.AreEqual ("hardbop", profile.SellerFeedback.Feedback [1].FeedbackRater);
+	}
+
+	[Test]
+	public void SellerSearchNarrowsByStatusAndKeyword ()
+	{
+		SellerRequest request = new SellerRequest ();
+		request.seller_id = "A2JAZZSHOP0001";
+		request.offerstatus = "closed";
+		SellerSearchDetails details = Service ().SellerSearchRequest (request).SellerSearchDetails [0];
+		Assert.AreEqual ("The Jazz Shop", details.StoreName);
+		Assert.AreEqual ("2", details.NumberOfOpenListings);
+		Assert.AreEqual ("Blue Train (vinyl edition)", Titles (details.ListingProductInfo));
+		request.offerstatus = null;
+		request.keyword = "supreme";
+		Assert.AreEqual ("A Love Supreme (Deluxe Edition)", Titles (Service ().SellerSearchRequest (request).SellerSearchDetails [0].ListingProductInfo));
+	}
+
+	static string Contents (ShoppingCart cart)
+	{
+		return string.Join (", ", cart.Items.Select (i => i.ProductName + " x" + i.Quantity));
+	}
+
+	static AddItem Add (string asin, string quantity)
+	{
+		AddItem item = new AddItem ();
+		item.Asin = asin;
+		item.Quantity = quantity;
+		return item;
+	}
+
+	[Test]
+	public void ShoppingCartLife ()
+	{
+		AmazonSearchService service = Service ();
+		AddShoppingCartItemsRequest add = new AddShoppingCartItemsRequest ();
+		add.Items = new AddItem [] { Add ("B00000JZ01", "1"), Add ("B00000DV01", "2") };
+		add.sims = "1";
+		ShoppingCart cart = service.AddShoppingCartItemsRequest (add);
+		Assert.AreEqual ("Kind of Blue x1, The Matrix x2", Contents (cart));
+		Assert.AreEqual ("B00000JZ02 B00000JZ04 B00000DV02", string.Join (" ", cart.SimilarProducts));
+		StringAssert.Contains ("CartId=" + cart.CartId, cart.PurchaseUrl);
+
+		ModifyShoppingCartItemsRequest modify = new ModifyShoppingCartItemsRequest ();
+		modify.CartId = cart.CartId;
+		modify.HMAC = cart.HMAC;
+		modify.Items = new ItemQuantity [] { new ItemQuantity (), new ItemQuantity () };
+		modify.Items [0].ItemId = cart.Items [0].ItemId;
+		modify.Items [0].Quantity = "3";
+		modify.Items [1].ItemId = cart.Items [1].ItemId;
+		modify.Items [1].Quantity = "0";
+		Assert.AreEqual ("Kind of Blue x3", Contents (service.ModifyShoppingCartItemsRequest (modify)));
+
+		add.CartId = cart.CartId;
+		add.HMAC = cart.HMAC;
+		add.Items = new AddItem [] { Add ("0451524934", "1") };
+		add.sims = null;
+		cart = service.AddShoppingCartItemsRequest (add);
+		Assert.AreEqual ("Kind of Blue x3, Nineteen Eighty-Four x1", Contents (cart));
+		Assert.IsNull (cart.SimilarProducts);
+
+		RemoveShoppingCartItemsRequest remove = new RemoveShoppingCartItemsRequest ();
+		remove.CartId = cart.CartId;
+		remove.HMAC = cart.HMAC;
+		remove.Items = new string [] { cart.Items [0].ItemId };
+		Assert.AreEqual ("Nineteen Eighty-Four x1", Contents (service.RemoveShoppingCartItemsRequest (remove)));
+
+		GetShoppingCartRequest get = new GetShoppingCartRequest ();
+		get.CartId = cart.CartId;
+		get.HMAC = cart.HMAC;
+		Assert.AreEqual ("Nineteen Eighty-Four x1", Contents (service.GetShoppingCartRequest (get)));
+
+		ClearShoppingCartRequest clear = new ClearShoppingCartRequest ();
+		clear.CartId = cart.CartId;
+		clear.HMAC = cart.HMAC;
+		Assert.AreEqual ("", Contents (service.ClearShoppingCartRequest (clear)));
+		Assert.AreEqual ("", Contents (service.GetShoppingCartRequest (get)));
+	}
+
+	[Test]
+	public void ShoppingCartWithWrongHmacRaisesSoapException ()
+	{
+		AddShoppingCartItemsRequest add = new AddShoppingCartItemsRequest ();
+		add.Items = new AddItem [] { Add ("B00000JZ01", "1") };
+		ShoppingCart cart = Service ().AddShoppingCartItemsRequest (add);
+		GetShoppingCartRequest get = new GetShoppingCartRequest ();
+		get.CartId = cart.CartId;
+		get.HMAC = "not" + cart.HMAC;
+		Assert.Throws<SoapException> (delegate { Service ().GetShoppingCartRequest (get); });
+	}
+
+	static GetTransactionDetailsRequest Orders (params string [] ids)
+	{
+		GetTransactionDetailsRequest request = new GetTransactionDetailsRequest ();
+		request.OrderIds = ids;
+		return request;
+	}
+
+	[Test]
+	public void TransactionDetailsSumTheOrder ()
+	{
+		ShortSummary order = Service ().GetTransactionDetailsRequest (Orders ("102-1234567-7654321")).ShortSummaries [0];
+		Assert.AreEqual ("27.98 12.49", string.Join (" ", order.OrderItems.Select (i => i.TotalPrice.Amount)));
+		Assert.AreEqual ("40.47 45.46 USD", order.Subtotal.Amount + " " + order.Total.Amount + " " + order.Total.CurrencyCode);
+		Assert.AreEqual ("UPS", order.Packages [0].CarrierName);
+		Assert.IsNull (order.ErrorCode);
+	}
+
+	[Test]
+	public void TransactionDetailsOfUnknownOrderCarryErrorCode ()
+	{
+		ShortSummary [] orders = Service ().GetTransactionDetailsRequest (Orders ("102-0000000-0000000", "102-7654321-1234567")).ShortSummaries;
+		Assert.AreEqual ("InvalidOrderId", orders [0].ErrorCode);
+		Assert.IsNotNull (orders [0].ErrorString);
+		Assert.AreEqual ("12.98", orders [1].Total.Amount);
+	}
 }
