@@ -69,6 +69,8 @@ public class AmazonSearchServiceTests {
 		Assert.AreEqual ("3", info.TotalResults);
 		Assert.AreEqual ("1", info.TotalPages);
 		Assert.AreEqual ("So What", info.Details [0].Tracks [0].TrackName);
+		Assert.AreEqual ("The one jazz album to own", info.Details [0].Reviews.CustomerReviews [0].Summary);
+		Assert.AreEqual ("jazzshop", info.Details [0].ThirdPartyProductInfo.ThirdPartyProductDetails [0].SellerNickname);
 	}
 
 	[Test]
