@@ -187,7 +187,7 @@ namespace Amazon.Stub {
 		static ListingProductDetails [] FindListings (IEnumerable<ListingProductDetails> listings, string status, string keyword)
 		{
 			ListingProductDetails [] found = listings.Where (l => (status == null || Same (l.ExchangeStatus, status))
-				&& !Words (keyword).Except (Words (l.ExchangeTitle + " " + l.ExchangeDescription)).Any ()).ToArray ();
+				&& HasAll (Words (l.ExchangeTitle + " " + l.ExchangeDescription), keyword)).ToArray ();
 			if (found.Length == 0)
 				throw new Exception (NoMatches);
 			return found;
@@ -381,7 +381,12 @@ namespace Amazon.Stub {
 
 		static bool HasWords (Details d, string words)
 		{
-			return !Words (words).Except (Text (d)).Any ();
+			return HasAll (Text (d), words);
+		}
+
+		static bool HasAll (string [] text, string words)
+		{
+			return !Words (words).Except (text).Any ();
 		}
 
 		static bool Any (string [] values, string name)
