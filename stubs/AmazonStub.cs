@@ -83,12 +83,10 @@ namespace Amazon.Stub {
 			} catch (Exception e) {
 				fault = (e.InnerException ?? e).Message;
 			}
-			context.Response.ContentType = "text/xml; charset=utf-8";
-			if (fault != null)
-				context.Response.StatusCode = 500;
+			MemoryStream answer = new MemoryStream ();
 			XmlWriterSettings settings = new XmlWriterSettings ();
 			settings.Encoding = new UTF8Encoding (false);
-			using (XmlWriter writer = XmlWriter.Create (context.Response.OutputStream, settings)) {
+			using (XmlWriter writer = XmlWriter.Create (answer, settings)) {
 				writer.WriteStartElement ("soap", "Envelope", SoapNs);
 				writer.WriteAttributeString ("xmlns", "xsi", null, XmlSchema.InstanceNamespace);
 				writer.WriteAttributeString ("xmlns", "xsd", null, XmlSchema.Namespace);
@@ -104,6 +102,11 @@ namespace Amazon.Stub {
 					writer.WriteEndElement ();
 				}
 			}
+			context.Response.ContentType = "text/xml; charset=utf-8";
+			if (fault != null)
+				context.Response.StatusCode = 500;
+			context.Response.ContentLength64 = answer.Length;
+			context.Response.OutputStream.Write (answer.GetBuffer (), 0, (int) answer.Length);
 			context.Response.Close ();
 		}
 	}
