@@ -146,10 +146,7 @@ namespace Amazon.Stub {
 
 		public ListingProductDetails ExchangeSearchRequest (ExchangeRequest r)
 		{
-			ListingProductDetails listing = catalogue.Listings.FirstOrDefault (l => Same (l.ExchangeId, r.exchange_id));
-			if (listing == null)
-				throw new Exception ("There is no listing " + r.exchange_id + ".");
-			return listing;
+			return FindOne (catalogue.Listings, l => Same (l.ExchangeId, r.exchange_id), "listing " + r.exchange_id);
 		}
 
 		public MarketplaceSearch MarketplaceSearchRequest (MarketplaceRequest r)
@@ -195,10 +192,7 @@ namespace Amazon.Stub {
 
 		Seller FindSeller (string id)
 		{
-			Seller seller = catalogue.Sellers.FirstOrDefault (s => Same (s.Id, id));
-			if (seller == null)
-				throw new Exception ("There is no seller " + id + ".");
-			return seller;
+			return FindOne (catalogue.Sellers, s => Same (s.Id, id), "seller " + id);
 		}
 
 		public ShoppingCart AddShoppingCartItemsRequest (AddShoppingCartItemsRequest r)
@@ -275,10 +269,7 @@ namespace Amazon.Stub {
 
 		static Item FindItem (ShoppingCart cart, string id)
 		{
-			Item item = cart.Items.FirstOrDefault (i => i.ItemId == id);
-			if (item == null)
-				throw new Exception ("There is no item " + id + " in shopping cart " + cart.CartId + ".");
-			return item;
+			return FindOne (cart.Items, i => i.ItemId == id, "item " + id + " in shopping cart " + cart.CartId);
 		}
 
 		// sims = 1 asks for the products similar to the cart's items.
@@ -317,9 +308,7 @@ namespace Amazon.Stub {
 
 		ProductInfo ListSearch (ProductList [] lists, string id, string page)
 		{
-			ProductList list = lists.FirstOrDefault (l => l.Id == id);
-			if (list == null)
-				throw new Exception ("There is no list " + id + ".");
+			ProductList list = FindOne (lists, l => l.Id == id, "list " + id);
 			ProductInfo info = Search (null, page, d => list.Asins.Contains (d.Asin));
 			info.ListName = list.Name;
 			return info;
@@ -406,9 +395,15 @@ namespace Amazon.Stub {
 
 		Details Find (string asin)
 		{
-			Details found = Match (null, d => Same (d.Asin, asin)).FirstOrDefault ();
+			return FindOne (catalogue.Modes.SelectMany (m => m.Products), d => Same (d.Asin, asin), "product with ASIN " + asin);
+		}
+
+		// The first of the items that matches, else a fault that names what is missing.
+		static T FindOne<T> (IEnumerable<T> items, Func<T, bool> match, string missing) where T : class
+		{
+			T found = items.FirstOrDefault (match);
 			if (found == null)
-				throw new Exception ("There is no product with ASIN " + asin + ".");
+				throw new Exception ("There is no " + missing + ".");
 			return found;
 		}
 	}
