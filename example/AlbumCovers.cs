@@ -2,6 +2,7 @@
 // printing each album's name, artists and medium cover image URL.
 // Usage: mono AlbumCovers.exe SERVICE-URL WORD...
 using System;
+using System.Web.Services.Protocols;
 using Amazon;
 
 class AlbumCovers {
@@ -14,7 +15,12 @@ class AlbumCovers {
 		request.mode = "music";
 		request.type = "lite";
 		request.page = "1";
-		foreach (Details album in service.KeywordSearchRequest (request).Details)
-			Console.WriteLine ("{0} by {1}: {2}", album.ProductName, string.Join (", ", album.Artists), album.ImageUrlMedium);
+		try {
+			foreach (Details album in service.KeywordSearchRequest (request).Details)
+				Console.WriteLine ("{0} by {1}: {2}", album.ProductName, string.Join (", ", album.Artists), album.ImageUrlMedium);
+		} catch (SoapException e) {
+			Console.Error.WriteLine ("No album found: {0}", e.Message);
+			Environment.Exit (1);
+		}
 	}
 }
